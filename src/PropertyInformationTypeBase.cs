@@ -25,7 +25,7 @@ namespace Welririx.Property
 		/// </summary>
 		[Serializable()]
 		[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class PropertyInformationTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<PropertyInformationTypeBaseData>
+		public class PropertyInformationTypeBaseData : Welririx.Core.ComponentCode.ComponentCodeData<PropertyInformationTypeBaseData>, Welririx.Core.ComponentCode.IComponentCodeData
 		{
 			#region Constructor
 			/// <summary>

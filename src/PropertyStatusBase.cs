@@ -4,7 +4,6 @@ namespace Welririx.Property
 	using System;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using System.Runtime.Serialization;
@@ -625,7 +624,7 @@ namespace Welririx.Property
 		/// </summary>
 		[System.SerializableAttribute()]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Component Code Generator Rev 8.4.0.0", "8.4.0.0")] 
-		public class PropertyStatusBaseData : ComponentCodeData<PropertyStatusBaseData>
+		public class PropertyStatusBaseData : ComponentCodeData<PropertyStatusBaseData>, IComponentCodeData
 		{
 			/// <summary>
 			/// Constructor of the Component

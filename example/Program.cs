@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Property.Example
+{
+	/// <summary>
+	/// Opens a database file and runs the property module's jobs on it, printing what comes back.
+	/// </summary>
+	public static class Program
+	{
+		private const string User = "example";
+
+		/// <summary>
+		/// The database file is the first argument; without one, a new file in the temp folder.
+		/// </summary>
+		public static int Main(string[] args)
+		{
+			Database.FileName = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "welririx-example-" + Guid.NewGuid().ToString("N") + ".db");
+			Console.WriteLine("Database: " + Database.FileName);
+
+			Result result = Result.Success;
+			result += AddCode("Welririx.Property.PropertyStatus", "ACTIVE", "In use", DateTime.Today.AddYears(-1), DateTime.Today.AddYears(5));
+			result += AddCode("Welririx.Property.PropertyInformationType", "HOUSE", "Detached house", DateTime.Today, NullDefault.DateTimeDefault);
+			if (result.IsSuccess)
+			{
+				PrintCode("Welririx.Property.PropertyStatus", "ACTIVE");
+				PrintCode("Welririx.Property.PropertyInformationType", "HOUSE");
+			}
+
+			Console.WriteLine(result.IsSuccess ? "Done." : "Failed:" + Environment.NewLine + result);
+			return result.IsSuccess ? 0 : 1;
+		}
+
+		#region Code tables
+		private static Result AddCode(string moniker, string code, string description, DateTime effective, DateTime expires)
+		{
+			Result result = Result.Success;
+			Component component = (Component)ServerApplication.NewComponent(moniker, User);
+			result += component.SetDataValue("CODE", code);
+			result += component.SetDataValue("DESCRIPT", description);
+			result += component.SetDataValue("EFFDATE", effective);
+			result += component.SetDataValue("EXPDATE", expires);
+			if (result.IsSuccess)
+			{
+				result = component.Add();
+			}
+			Console.WriteLine("Add " + moniker + " " + code + ": " + (result.IsSuccess ? "ok" : result.ToString()));
+			return result;
+		}
+
+		private static void PrintCode(string moniker, string code)
+		{
+			IComponentCode component = (IComponentCode)ServerApplication.NewComponent(moniker, User);
+			component.Code = code;
+			Component data = (Component)component;
+			Console.WriteLine("Read " + moniker + " " + component.Code + ": " + data.GetDataValue("DESCRIPT")
+				+ ", effective " + Format((DateTime)data.GetDataValue("EFFDATE"))
+				+ ", expires " + Format((DateTime)data.GetDataValue("EXPDATE"))
+				+ ", in effect today: " + component.IsEffective);
+		}
+
+		private static string Format(DateTime date)
+		{
+			return date == NullDefault.DateTimeDefault ? "-" : date.ToString("yyyy-MM-dd");
+		}
+		#endregion
+	}
+}

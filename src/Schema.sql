@@ -1,0 +1,27 @@
+-- Tables of the property module, one for each component, with the columns, types and keys that
+-- its GetSchemaTable describes. A new, empty database gets this schema when it is first opened.
+-- A table whose SchemaTable has HasNullRec keeps its null record: code ' ', or key 1.
+
+CREATE TABLE PROPSTATUS (
+	ADDBY VARCHAR(30),
+	ADDDTTM DATETIME,
+	CODE VARCHAR(10) NOT NULL PRIMARY KEY,
+	DESCRIPT VARCHAR(300),
+	EFFDATE DATETIME,
+	EXPDATE DATETIME,
+	MODBY VARCHAR(30),
+	MODDTTM DATETIME
+);
+INSERT INTO PROPSTATUS (CODE) VALUES (' ');
+
+CREATE TABLE PROPERTYINFORMATIONTYPE (
+	ADDBY VARCHAR(30),
+	ADDDTTM DATETIME,
+	CODE VARCHAR(10) NOT NULL PRIMARY KEY,
+	DESCRIPT VARCHAR(300),
+	EFFDATE DATETIME,
+	EXPDATE DATETIME,
+	MODBY VARCHAR(30),
+	MODDTTM DATETIME
+);
+INSERT INTO PROPERTYINFORMATIONTYPE (CODE) VALUES (' ');

@@ -24,10 +24,16 @@ namespace Welririx.Property.Example
 			Result result = Result.Success;
 			result += AddCode("Welririx.Property.PropertyStatus", "ACTIVE", "In use", DateTime.Today.AddYears(-1), DateTime.Today.AddYears(5));
 			result += AddCode("Welririx.Property.PropertyInformationType", "HOUSE", "Detached house", DateTime.Today, NullDefault.DateTimeDefault);
+			result += AddCode("Welririx.Property.PropertyInformationType", "FLAT", "Flat", DateTime.Today, NullDefault.DateTimeDefault);
 			if (result.IsSuccess)
 			{
 				PrintCode("Welririx.Property.PropertyStatus", "ACTIVE");
 				PrintCode("Welririx.Property.PropertyInformationType", "HOUSE");
+				Console.WriteLine("Property types:");
+				foreach (Component type in (PropertyInformationTypeCollection)ServerApplication.NewComponent("Welririx.Property.PropertyInformationTypeCollection", User))
+				{
+					Console.WriteLine("  '" + ((IComponentCode)type).Code + "' " + type.GetDataValue("DESCRIPT"));
+				}
 			}
 
 			Console.WriteLine(result.IsSuccess ? "Done." : "Failed:" + Environment.NewLine + result);

@@ -30,3 +30,34 @@ namespace Welririx.Property
 	{
 	}
 }
+
+namespace Welririx.Property
+{
+	/// <summary>
+	/// A list of property statuses.
+	/// </summary>
+	public interface IPropertyStatusCollectionBase
+	{
+	}
+
+	/// <summary>
+	/// A list of property statuses.
+	/// </summary>
+	public interface IPropertyStatusCollection : IPropertyStatusCollectionBase
+	{
+	}
+
+	/// <summary>
+	/// A list of property types.
+	/// </summary>
+	public interface IPropertyInformationTypeCollectionBase
+	{
+	}
+
+	/// <summary>
+	/// A list of property types.
+	/// </summary>
+	public interface IPropertyInformationTypeCollection : IPropertyInformationTypeCollectionBase
+	{
+	}
+}

@@ -8,11 +8,13 @@ namespace Welririx.Core.Business
 	using System.Globalization;
 	using System.Resources;
 	using System.Runtime.Serialization;
+	using System.Security;
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Microsoft.Data.Sqlite;
 	using Welririx.Core.Data;
+	using Welririx.Core.Security;
 
 	/// <summary>
 	/// A business component: one row of a table, read on first use and written by Add, Update and
@@ -55,7 +57,7 @@ namespace Welririx.Core.Business
 		public bool IsLoaded
 		{
 			get { return m_bIsLoaded; }
-			protected set { m_bIsLoaded = value; }
+			protected internal set { m_bIsLoaded = value; }
 		}
 
 		/// <summary>
@@ -388,6 +390,7 @@ namespace Welririx.Core.Business
 			Result result = Result.Success;
 			IComponentData data = UnderlyingDataStore;
 			SchemaTable table = Schema;
+			CheckLicense();
 			if (m_KeyColumns.Count == 1 && data.IsNull(m_KeyColumns[0].ColumnName) && table.Columns[m_KeyColumns[0].ColumnName].DataType == "I")
 			{
 				SqliteCommand next = Database.CreateCommand("SELECT COALESCE(MAX(" + m_KeyColumns[0].ColumnName + "), 0) + 1 FROM " + m_sTableName);
@@ -421,6 +424,7 @@ namespace Welririx.Core.Business
 		{
 			Result result = Result.Success;
 			IComponentData data = UnderlyingDataStore;
+			CheckLicense();
 			if (!IsValid)
 			{
 				result = CheckAllRequired();
@@ -454,6 +458,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result DeleteInternal()
 		{
+			CheckLicense();
 			SqliteCommand command = Database.CreateCommand("");
 			string where = FindRow(command);
 			if (where == null)
@@ -528,11 +533,22 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Checks the child collections held; the framework's components hold none.
+		/// Checks that the stored members of the child collections held are still in the database.
 		/// </summary>
 		protected virtual Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
+			foreach (IComponent child in m_Children.Values)
+			{
+				ComponentCollection collection = child as ComponentCollection;
+				foreach (IComponent member in collection == null ? new List<IComponent>() : collection.Members)
+				{
+					if (member.IsLoaded)
+					{
+						result += member.CheckInDatabase();
+					}
+				}
+			}
 			return result;
 		}
 
@@ -633,6 +649,17 @@ namespace Welririx.Core.Business
 
 		#region Internal Methods
 		/// <summary>
+		/// Throws when the component needs a licence that the licence server does not grant.
+		/// </summary>
+		internal void CheckLicense()
+		{
+			if (SystemLicense != "" && !LicenseServer.IsLicensed(SystemLicense))
+			{
+				throw new SecurityException("The system licence '" + SystemLicense + "' needed by " + GetType().FullName + " is not present.");
+			}
+		}
+
+		/// <summary>
 		/// Takes the values of a row that was read, apart from columns changed and not yet written.
 		/// </summary>
 		internal void Fill(SqliteDataReader reader)
@@ -695,6 +722,7 @@ namespace Welririx.Core.Business
 		#region Private Methods
 		private Result ReadRow(bool bFill)
 		{
+			CheckLicense();
 			SqliteCommand command = Database.CreateCommand("");
 			string where = FindRow(command);
 			if (where == null)

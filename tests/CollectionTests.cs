@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+using Welririx.Core.Business;
+using Xunit;
+
+namespace Welririx.Property.Tests
+{
+	/// <summary>
+	/// Lists of property types and property statuses.
+	/// </summary>
+	public class CollectionTests : TestDatabase
+	{
+		[Fact]
+		public void PropertyTypesAreListedInCodeOrderAndByCode()
+		{
+			AddCode("Welririx.Property.PropertyInformationType", "SHOP", "Shop", DateTime.Today, NullDefault.DateTimeDefault);
+			AddCode("Welririx.Property.PropertyInformationType", "FLAT", "Flat", DateTime.Today, NullDefault.DateTimeDefault);
+			AddCode("Welririx.Property.PropertyInformationType", "HOUSE", "House", DateTime.Today, NullDefault.DateTimeDefault);
+
+			Assert.Equal(new[] { " ", "FLAT", "HOUSE", "SHOP" }, Codes(New<PropertyInformationTypeCollection>("Welririx.Property.PropertyInformationTypeCollection")));
+
+			PropertyInformationTypeCollection byCode = New<PropertyInformationTypeCollection>("Welririx.Property.PropertyInformationTypeCollection");
+			byCode.Code = "HOUSE";
+			List<string> one = Codes(byCode);
+			Assert.Equal(new[] { "HOUSE" }, one);
+			foreach (Component type in byCode)
+			{
+				Assert.Equal("House", type.GetDataValue("DESCRIPT"));
+			}
+
+			PropertyInformationTypeCollection unknown = New<PropertyInformationTypeCollection>("Welririx.Property.PropertyInformationTypeCollection");
+			unknown.Code = "NONE";
+			Assert.Empty(Codes(unknown));
+		}
+
+		[Fact]
+		public void ListingStatusesIsRefusedWithoutTheSystemLicence()
+		{
+			AddCode("Welririx.Property.PropertyStatus", "ACT", "Active", DateTime.Today, NullDefault.DateTimeDefault);
+			PropertyStatusCollection statuses = New<PropertyStatusCollection>("Welririx.Property.PropertyStatusCollection");
+
+			SecurityException refused = Assert.Throws<SecurityException>(() => Codes(statuses));
+
+			Assert.Contains("'" + Defines.SL_system + "'", refused.Message);
+			Assert.False(statuses.IsLoaded);
+		}
+
+		private static List<string> Codes(System.Collections.IEnumerable collection)
+		{
+			List<string> codes = new List<string>();
+			foreach (IComponentCode code in collection)
+			{
+				codes.Add(code.Code);
+			}
+			return codes;
+		}
+	}
+}

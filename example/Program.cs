@@ -36,6 +36,15 @@ namespace Welririx.Property.Example
 				}
 			}
 
+			if (result.IsSuccess)
+			{
+				result = AddProperty("P-1001", "Town hall", "ACTIVE", "HOUSE");
+			}
+			if (result.IsSuccess)
+			{
+				PrintProperty("P-1001");
+			}
+
 			Console.WriteLine(result.IsSuccess ? "Done." : "Failed:" + Environment.NewLine + result);
 			return result.IsSuccess ? 0 : 1;
 		}
@@ -67,6 +76,38 @@ namespace Welririx.Property.Example
 				+ ", expires " + Format((DateTime)data.GetDataValue("EXPDATE"))
 				+ ", in effect today: " + component.IsEffective);
 		}
+
+		#region Properties
+		private static Result AddProperty(string propertyId, string name, string status, string type)
+		{
+			Result result = Result.Success;
+			PropertyInformation property = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+			property.PropertyID = propertyId;
+			property.PropertyName = name;
+			property.Lot = 12;
+			property.Status = (IPropertyStatus)Code("Welririx.Property.PropertyStatus", status);
+			property.PropertyType = (IPropertyInformationType)Code("Welririx.Property.PropertyInformationType", type);
+			result = property.Add();
+			Console.WriteLine("Add property " + propertyId + ": " + (result.IsSuccess ? "ok, key " + property.PropertyKey + ", version " + property.Version : result.ToString()));
+			return result;
+		}
+
+		private static void PrintProperty(string propertyId)
+		{
+			PropertyInformation property = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+			property.PropertyID = propertyId;
+			Console.WriteLine("Read property " + property.PropertyID + ": key " + property.PropertyKey + ", version " + property.Version
+				+ ", current " + property.IsCurrent + ", name " + property.PropertyName + ", lot " + property.Lot
+				+ ", status '" + property.Status.Code + "', type '" + property.PropertyType.Code + "'");
+		}
+
+		private static IComponentCode Code(string moniker, string code)
+		{
+			IComponentCode component = (IComponentCode)ServerApplication.NewComponent(moniker, User);
+			component.Code = code;
+			return component;
+		}
+		#endregion
 
 		private static string Format(DateTime date)
 		{

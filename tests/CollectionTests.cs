@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Security;
 using Welririx.Core.Business;
@@ -46,14 +47,9 @@ namespace Welririx.Property.Tests
 			Assert.False(statuses.IsLoaded);
 		}
 
-		private static List<string> Codes(System.Collections.IEnumerable collection)
+		private static List<string> Codes(IEnumerable collection)
 		{
-			List<string> codes = new List<string>();
-			foreach (IComponentCode code in collection)
-			{
-				codes.Add(code.Code);
-			}
-			return codes;
+			return Members<IComponentCode>(collection).ConvertAll(c => c.Code);
 		}
 	}
 }

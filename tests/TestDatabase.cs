@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -50,6 +52,61 @@ namespace Welririx.Property.Tests
 			Result result = component.Add();
 			Assert.True(result.IsSuccess, result.ToString());
 			return component;
+		}
+
+		/// <summary>
+		/// A code-table component with only its code set.
+		/// </summary>
+		protected static T Code<T>(string moniker, string code) where T : IComponentCode
+		{
+			T component = New<T>(moniker);
+			component.Code = code;
+			return component;
+		}
+
+		/// <summary>
+		/// A property with the given PropertyID and name, not yet added.
+		/// </summary>
+		protected static PropertyInformation NewProperty(string propertyId, string name)
+		{
+			PropertyInformation property = New<PropertyInformation>("Welririx.Property.PropertyInformation");
+			property.PropertyID = propertyId;
+			property.PropertyName = name;
+			return property;
+		}
+
+		/// <summary>
+		/// Adds a property with the given PropertyID and name.
+		/// </summary>
+		protected static PropertyInformation AddProperty(string propertyId, string name)
+		{
+			PropertyInformation property = NewProperty(propertyId, name);
+			Result result = property.Add();
+			Assert.True(result.IsSuccess, result.ToString());
+			return property;
+		}
+
+		/// <summary>
+		/// A property with only its key set, as the program reads one back.
+		/// </summary>
+		protected static PropertyInformation ReadProperty(int propertyKey)
+		{
+			PropertyInformation property = New<PropertyInformation>("Welririx.Property.PropertyInformation");
+			property.PropertyKey = propertyKey;
+			return property;
+		}
+
+		/// <summary>
+		/// The members of a collection, which loads on first use.
+		/// </summary>
+		protected static List<T> Members<T>(IEnumerable collection)
+		{
+			List<T> members = new List<T>();
+			foreach (T member in collection)
+			{
+				members.Add(member);
+			}
+			return members;
 		}
 	}
 }

@@ -36,6 +36,18 @@ namespace Welririx.Core
 
 		#region Public Properties
 		/// <summary>
+		/// A code is effective from its effective date to its expiry date, where they are set.
+		/// </summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				return (ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Today)
+					&& (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Today);
+			}
+		}
+
+		/// <summary>
 		/// The code, the key of the row.
 		/// </summary>
 		public string Code

@@ -43,6 +43,7 @@ namespace Welririx.Property.Example
 			if (result.IsSuccess)
 			{
 				PrintProperty("P-1001");
+				result = LinkParcelAndCreateNewVersion("P-1001");
 			}
 
 			Console.WriteLine(result.IsSuccess ? "Done." : "Failed:" + Environment.NewLine + result);
@@ -99,6 +100,53 @@ namespace Welririx.Property.Example
 			Console.WriteLine("Read property " + property.PropertyID + ": key " + property.PropertyKey + ", version " + property.Version
 				+ ", current " + property.IsCurrent + ", name " + property.PropertyName + ", lot " + property.Lot
 				+ ", status '" + property.Status.Code + "', type '" + property.PropertyType.Code + "'");
+		}
+
+		private static Result LinkParcelAndCreateNewVersion(string propertyId)
+		{
+			Result result = Result.Success;
+			PropertyInformation property = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+			property.PropertyID = propertyId;
+			result = property.CheckInDatabase();
+			IParcel parcel = (IParcel)ServerApplication.NewComponent("Welririx.Property.Parcel", User);
+			if (result.IsSuccess)
+			{
+				result = parcel.Add();
+			}
+			IProperty_Parcel link = (IProperty_Parcel)ServerApplication.NewComponent("Welririx.Property.Property_Parcel", User);
+			link.ParcelKey = parcel;
+			if (result.IsSuccess)
+			{
+				result = property.Property_Parcels.Add(link);
+			}
+			if (result.IsSuccess)
+			{
+				result = property.Property_Parcels.Add();
+			}
+			Console.WriteLine("Link parcel " + parcel.ParcelKey + " to property " + propertyId + ": " + (result.IsSuccess ? "ok" : result.ToString()));
+
+			IPropertyInformation newVersion = null;
+			if (result.IsSuccess)
+			{
+				result = property.CreateNewVersion(out newVersion);
+				Console.WriteLine("New version of " + propertyId + ": " + (result.IsSuccess ? "ok" : result.ToString()));
+			}
+			if (result.IsSuccess)
+			{
+				PropertyInformationCollection versions = (PropertyInformationCollection)ServerApplication.NewComponent("Welririx.Property.PropertyInformationCollection", User);
+				result = versions.LoadAllVersions(propertyId);
+				foreach (PropertyInformation version in versions)
+				{
+					string parcels = "";
+					foreach (IProperty_Parcel versionLink in version.Property_Parcels)
+					{
+						parcels += " " + versionLink.ParcelKey.ParcelKey;
+					}
+					Console.WriteLine("  version " + version.Version + ": key " + version.PropertyKey + ", current " + version.IsCurrent
+						+ ", expires " + Format(version.ExpireDate) + ", parcels" + parcels);
+				}
+			}
+			return result;
 		}
 
 		private static IComponentCode Code(string moniker, string code)

@@ -138,6 +138,20 @@ namespace Welririx.Property
 	}
 
 	/// <summary>
+	/// The link from a property to an attachment.
+	/// </summary>
+	public interface IPropertyInformationAttachmentBase
+	{
+	}
+
+	/// <summary>
+	/// The link from a property to an attachment.
+	/// </summary>
+	public interface IPropertyInformationAttachment : IPropertyInformationAttachmentBase
+	{
+	}
+
+	/// <summary>
 	/// The attachment links of a property.
 	/// </summary>
 	public interface IPropertyInformationAttachmentCollectionBase

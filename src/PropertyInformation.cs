@@ -110,7 +110,7 @@ namespace Welririx.Property
 				{
 					// Only links that are effective and point at an effective parcel are carried
 					// over, so expired links are dropped from the new version.
-					if ( oldPropParcel.IsEffective && oldPropParcel.ParcelKey.IsEffective)
+					if ( res.IsSuccess && oldPropParcel.IsEffective && oldPropParcel.ParcelKey.IsEffective)
 					{	
 						IProperty_Parcel newPropParcel = (IProperty_Parcel)ServerApplication.NewComponent("Welririx.Property.Property_Parcel", this.UserInfo);
 						res = newPropParcel.CopyFrom(oldPropParcel, false);
@@ -130,7 +130,7 @@ namespace Welririx.Property
 				//copy the contact links
 				foreach(IPropertyInformationContact oldpropContact in this.PropertyInformationContactLinks)
 				{
-					if (oldpropContact.IsEffective && oldpropContact.ContactKey.IsEffective)
+					if (res.IsSuccess && oldpropContact.IsEffective && oldpropContact.ContactKey.IsEffective)
 					{
 						IPropertyInformationContact newpropContact = (IPropertyInformationContact)ServerApplication.NewComponent("Welririx.Property.PropertyInformationContact", this.UserInfo);
 						res = newpropContact.CopyFrom(oldpropContact, false);
@@ -147,7 +147,7 @@ namespace Welririx.Property
 				//copy the address links
 				foreach(IPropertyAddressLink oldpropAddress in this.PropertyAddressLinks)
 				{
-					if (oldpropAddress.IsEffective && oldpropAddress.AddressKey.IsEffective)
+					if (res.IsSuccess && oldpropAddress.IsEffective && oldpropAddress.AddressKey.IsEffective)
 					{
 						IPropertyAddressLink newpropAddress = (IPropertyAddressLink)ServerApplication.NewComponent("Welririx.Property.PropertyAddressLink", this.UserInfo);
 						res = newpropAddress.CopyFrom(oldpropAddress, false);
@@ -211,10 +211,8 @@ namespace Welririx.Property
 						break;
 					}
 				}
-				// This assignment overwrites res, so a failed update of the old row above is lost
-				// if this update succeeds.
 				this.IsCurrent = true;
-				res = this.Update();
+				res += this.Update();
 			}
 			if (res.IsSuccess)
 				res = CommitTransaction("SetToCurrent");

@@ -55,7 +55,7 @@ namespace Welririx.Property
 					_property_ParcelBaseData.PRCLKEY = 1;
 					_property_ParcelBaseData.SetNotNull("PRCLKEY");
 				}
-				rslt = GetChild("Welririx.Property.Parcel", "ParcelKey", out val, true);
+				rslt = GetChild("Welririx.Property.Parcel", "ParcelKey", ref val, true);
 				if (rslt[0].Code == 30)
 				{
 					((IParcelBase)(IParcel)val).ParcelKey = _property_ParcelBaseData.PRCLKEY;
@@ -115,7 +115,7 @@ namespace Welririx.Property
 					_property_ParcelBaseData.PROPKEY = 1;
 					_property_ParcelBaseData.SetNotNull("PROPKEY");
 				}
-				rslt = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", out val, true);
+				rslt = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref val, true);
 				if (rslt[0].Code == 30)
 				{
 					((IPropertyInformationBase)(IPropertyInformation)val).PropertyKey = _property_ParcelBaseData.PROPKEY;

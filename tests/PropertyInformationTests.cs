@@ -139,15 +139,5 @@ namespace Welririx.Property.Tests
 			Assert.Null(property.PropertyVesselLinkLinks);
 			Assert.Same(property.Status, property.Status);
 		}
-
-		private static List<long> Codes(Result result)
-		{
-			List<long> codes = new List<long>();
-			for (int i = 0; i < result.Count; i++)
-			{
-				codes.Add(result[i].Code);
-			}
-			return codes;
-		}
 	}
 }

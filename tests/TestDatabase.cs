@@ -5,6 +5,7 @@ using System.IO;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Resources;
 using Xunit;
 
 // The components share one database connection, so the tests run one at a time.
@@ -94,6 +95,53 @@ namespace Welririx.Property.Tests
 			PropertyInformation property = New<PropertyInformation>("Welririx.Property.PropertyInformation");
 			property.PropertyKey = propertyKey;
 			return property;
+		}
+
+		/// <summary>
+		/// Adds a record made for the test and returns it.
+		/// </summary>
+		protected static T AddRecord<T>(string moniker) where T : IComponent
+		{
+			T record = New<T>(moniker);
+			Result result = record.Add();
+			Assert.True(result.IsSuccess, result.ToString());
+			return record;
+		}
+
+		/// <summary>
+		/// Takes the link into the collection and stores it.
+		/// </summary>
+		protected static Result AddTo(IComponent links, IComponent link)
+		{
+			Result result = ((ComponentCollection)links).Add(link);
+			return result.IsSuccess ? links.Add() : result;
+		}
+
+		/// <summary>
+		/// Links a contact to a property as an owner of the given share, stored.
+		/// </summary>
+		protected static void LinkContact(PropertyInformation property, Contact contact, double percent, bool primary, DateTime ownTo)
+		{
+			PropertyInformationContact link = New<PropertyInformationContact>("Welririx.Property.PropertyInformationContact");
+			link.ContactKey = contact;
+			link.OwnPercent = percent;
+			link.IsPrimaryOwner = primary;
+			link.OwnToDate = ownTo;
+			Result result = AddTo(property.PropertyInformationContactLinks, link);
+			Assert.True(result.IsSuccess, result.ToString());
+		}
+
+		/// <summary>
+		/// The codes of a Result's messages.
+		/// </summary>
+		protected static List<long> Codes(Result result)
+		{
+			List<long> codes = new List<long>();
+			for (int i = 0; i < result.Count; i++)
+			{
+				codes.Add(result[i].Code);
+			}
+			return codes;
 		}
 
 		/// <summary>

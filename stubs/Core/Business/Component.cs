@@ -250,7 +250,7 @@ namespace Welririx.Core.Business
 			Result result = Result.Success;
 			if (FindRow(null) == null)
 			{
-				foreach (DBRef key in m_KeyColumns)
+				foreach (DBRef key in m_KeyColumns.FindAll(k => IsNull(k.ColumnName)))
 				{
 					result += Required(key.ColumnName);
 				}

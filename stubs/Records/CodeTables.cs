@@ -1,5 +1,6 @@
-// Stand-ins for the County and SubDivision code tables of another part of the product, which
-// PropertyInformationBase refers to; their table descriptions come from CodeRecord.
+// Stand-ins for the County, SubDivision and ContactCapacityCode code tables of other parts of the
+// product, which the property and its contact links refer to; their table descriptions come from
+// CodeRecord.
 namespace Welririx.Property
 {
 	using System;
@@ -14,6 +15,11 @@ namespace Welririx.Property
 
 	/// <summary>A subdivision a property lies in.</summary>
 	public interface ISubDivision : IComponentCode
+	{
+	}
+
+	/// <summary>The capacity in which a contact is linked to a property.</summary>
+	public interface IContactCapacityCode : IComponentCode
 	{
 	}
 
@@ -43,6 +49,21 @@ namespace Welririx.Property
 		}
 
 		public SubDivision(SerializationInfo info, StreamingContext context) : base(info, context, "SUBDIVISION", "SubDivision")
+		{
+		}
+	}
+
+	/// <summary>
+	/// The capacity in which a contact is linked to a property.
+	/// </summary>
+	[Serializable]
+	public class ContactCapacityCode : CodeRecord, IContactCapacityCode
+	{
+		public ContactCapacityCode() : base("CONTACTCAPACITYCODE", "ContactCapacityCode")
+		{
+		}
+
+		public ContactCapacityCode(SerializationInfo info, StreamingContext context) : base(info, context, "CONTACTCAPACITYCODE", "ContactCapacityCode")
 		{
 		}
 	}

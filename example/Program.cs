@@ -45,6 +45,14 @@ namespace Welririx.Property.Example
 				PrintProperty("P-1001");
 				result = LinkParcelAndCreateNewVersion("P-1001");
 			}
+			if (result.IsSuccess)
+			{
+				result = AddProperty("P-1002", "Town hall annex", "ACTIVE", "FLAT");
+			}
+			if (result.IsSuccess)
+			{
+				result = LinkChild("P-1001", "P-1002");
+			}
 
 			Console.WriteLine(result.IsSuccess ? "Done." : "Failed:" + Environment.NewLine + result);
 			return result.IsSuccess ? 0 : 1;
@@ -144,6 +152,33 @@ namespace Welririx.Property.Example
 					}
 					Console.WriteLine("  version " + version.Version + ": key " + version.PropertyKey + ", current " + version.IsCurrent
 						+ ", expires " + Format(version.ExpireDate) + ", parcels" + parcels);
+				}
+			}
+			return result;
+		}
+
+		private static Result LinkChild(string parentId, string childId)
+		{
+			Result result = Result.Success;
+			PropertyInformation parent = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+			parent.PropertyID = parentId;
+			PropertyInformation child = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+			child.PropertyID = childId;
+			result = parent.CheckInDatabase() + child.CheckInDatabase();
+			if (result.IsSuccess)
+			{
+				result = ((PropertyHierarchyCollection)parent.PropertyChildren).AddHierarchyLink(parent, child, DateTime.Today, NullDefault.DateTimeDefault);
+			}
+			Console.WriteLine("Make " + childId + " a child of " + parentId + ": " + (result.IsSuccess ? "ok" : result.ToString()));
+			if (result.IsSuccess)
+			{
+				PropertyInformation reread = (PropertyInformation)ServerApplication.NewComponent("Welririx.Property.PropertyInformation", User);
+				reread.PropertyKey = parent.PropertyKey;
+				Console.WriteLine("Children of " + reread.PropertyID + ":");
+				foreach (PropertyHierarchy link in (PropertyHierarchyCollection)reread.PropertyChildren)
+				{
+					IPropertyInformation linked = link.ChildProperty;
+					Console.WriteLine("  " + ((PropertyInformation)linked).PropertyID + " (key " + linked.PropertyKey + "), in effect today: " + link.IsEffective);
 				}
 			}
 			return result;

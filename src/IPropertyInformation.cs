@@ -167,6 +167,24 @@ namespace Welririx.Property
 	}
 
 	/// <summary>
+	/// The link from a parent property to a child property.
+	/// </summary>
+	public interface IPropertyHierarchyBase : IComponent
+	{
+		IPropertyInformation ParentProperty { set; }
+		IPropertyInformation ChildProperty { set; }
+		DateTime EffectiveDate { set; }
+		DateTime ExpireDate { set; }
+	}
+
+	/// <summary>
+	/// The link from a parent property to a child property.
+	/// </summary>
+	public interface IPropertyHierarchy : IPropertyHierarchyBase
+	{
+	}
+
+	/// <summary>
 	/// The links from parent properties to child properties.
 	/// </summary>
 	public interface IPropertyHierarchyCollectionBase

@@ -6,7 +6,6 @@ using Welririx.Utility.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 namespace Welririx.Property
 {

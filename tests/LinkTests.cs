@@ -154,6 +154,24 @@ namespace Welririx.Property.Tests
 			Assert.Empty(Members<object>((System.Collections.IEnumerable)read.PropertyInformationAttachments));
 		}
 
+		[Fact]
+		public void LinksTakenInAreStoredTogetherOrNotAtAll()
+		{
+			PropertyInformation property = AddProperty("P-1", "Farm");
+			Property_Parcel stored = New<Property_Parcel>("Welririx.Property.Property_Parcel");
+			stored.ParcelKey = AddRecord<Parcel>("Welririx.Property.Parcel");
+			Property_Parcel missing = New<Property_Parcel>("Welririx.Property.Property_Parcel");
+			missing.ParcelKey = Missing<Parcel>("Welririx.Property.Parcel", p => p.ParcelKey = 99);
+			property.Property_Parcels.Add(stored);
+			property.Property_Parcels.Add(missing);
+
+			Result result = property.Property_Parcels.Add();
+
+			Assert.Contains(3773000L, Codes(result));
+			Assert.False(stored.IsLoaded);
+			Assert.Empty(Members<object>(ReadProperty(property.PropertyKey).Property_Parcels));
+		}
+
 		#region Helpers
 		private static void LinkAddress(PropertyInformation property, Address address)
 		{

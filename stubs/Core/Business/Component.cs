@@ -322,7 +322,8 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Puts every column back to its "not set" value: null, unchanged and not loaded.
+		/// Marks every column null and unchanged and the component not loaded; the derived classes
+		/// set the columns' default values before they call this.
 		/// </summary>
 		public virtual void SetDefaultValues()
 		{
@@ -540,10 +541,9 @@ namespace Welririx.Core.Business
 			Result result = Result.Success;
 			foreach (IComponent child in m_Children.Values)
 			{
-				ComponentCollection collection = child as ComponentCollection;
-				foreach (IComponent member in collection == null ? new List<IComponent>() : collection.Members)
+				if (child is ComponentCollection collection)
 				{
-					if (member.IsLoaded)
+					foreach (IComponent member in collection.Members.FindAll(m => m.IsLoaded))
 					{
 						result += member.CheckInDatabase();
 					}
@@ -594,8 +594,9 @@ namespace Welririx.Core.Business
 		/// <summary>
 		/// The component held under the given name, created through its moniker on first use. The
 		/// first call returns code 30, so that the caller writes its foreign key into the new child;
-		/// later calls return the same child and success. A record child (bIsRecord) is told of
-		/// as held by this component; a moniker that names no class gives a failure and null.
+		/// later calls return the same child and success. A record (bIsRecord) has this component
+		/// as its parent, which NotifyParent tells when the record's key changes; a child
+		/// collection has none. A moniker that names no class gives a failure and a null child.
 		/// </summary>
 		protected Result GetChild(string moniker, string propertyName, ref IComponent child, bool bIsRecord = false)
 		{

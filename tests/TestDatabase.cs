@@ -28,6 +28,7 @@ namespace Welririx.Property.Tests
 		public void Dispose()
 		{
 			string file = Database.FileName;
+			// Naming another file closes the connection to this one.
 			Database.FileName = file + ".closed";
 			File.Delete(file);
 		}

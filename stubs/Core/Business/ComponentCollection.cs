@@ -225,7 +225,7 @@ namespace Welririx.Core.Business
 			IComponentData data = UnderlyingDataStore;
 			foreach (string column in Schema.Columns.Keys)
 			{
-				if (m_bUseParentLineage && !data.IsNull(column))
+				if (UseParentLineage && !data.IsNull(column))
 				{
 					result += ((Component)child).SetDataValue(column, data.GetValue(column));
 				}

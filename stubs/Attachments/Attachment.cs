@@ -24,8 +24,6 @@ namespace Welririx.Core.Attachments
 	[Serializable]
 	public class Attachment : KeyRecord, IAttachment, IAttachmentBase
 	{
-		private readonly AttachmentData _attachmentData = new AttachmentData();
-
 		public Attachment() : base("Core", "ATTCHMT", "Attachment", "ATTCHMTKEY", "AttachmentKey")
 		{
 		}
@@ -38,34 +36,6 @@ namespace Welririx.Core.Attachments
 		{
 			get { return Key; }
 			set { Key = value; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _attachmentData; }
-		}
-
-		/// <summary>
-		/// The record of an attachment.
-		/// </summary>
-		[Serializable]
-		public class AttachmentData : ComponentData<AttachmentData>
-		{
-			public int ATTCHMTKEY;
-
-			public AttachmentData() : base(1)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return name.ToUpper() == "ATTCHMTKEY" ? 0 : -1;
-			}
-
-			protected override void Copy(AttachmentData from, AttachmentData to)
-			{
-				to.ATTCHMTKEY = from.ATTCHMTKEY;
-			}
 		}
 	}
 

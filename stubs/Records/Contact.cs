@@ -24,8 +24,6 @@ namespace Welririx.Resources
 	[Serializable]
 	public class Contact : KeyRecord, IContact
 	{
-		private readonly ContactData _contactData = new ContactData();
-
 		public Contact() : base("Resources", "CONTACT", "Contact", "CNTCTKEY", "ContactKey")
 		{
 		}
@@ -38,34 +36,6 @@ namespace Welririx.Resources
 		{
 			get { return Key; }
 			set { Key = value; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _contactData; }
-		}
-
-		/// <summary>
-		/// The record of a contact.
-		/// </summary>
-		[Serializable]
-		public class ContactData : ComponentData<ContactData>
-		{
-			public int CNTCTKEY;
-
-			public ContactData() : base(1)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return name.ToUpper() == "CNTCTKEY" ? 0 : -1;
-			}
-
-			protected override void Copy(ContactData from, ContactData to)
-			{
-				to.CNTCTKEY = from.CNTCTKEY;
-			}
 		}
 	}
 }

@@ -17,6 +17,7 @@ namespace Welririx.Core
 	{
 		#region Declarations
 		private static readonly Dictionary<string, SchemaTable> s_SchemaTables = new Dictionary<string, SchemaTable>();
+		private KeyRecordData _keyRecordData;
 		private string m_sProductFamily;
 		private string m_sCommonID;
 		private string m_sKeyCommonID;
@@ -38,6 +39,11 @@ namespace Welririx.Core
 		public override string SystemLicense
 		{
 			get { return ""; }
+		}
+
+		public override IComponentData UnderlyingDataStore
+		{
+			get { return _keyRecordData; }
 		}
 		#endregion
 
@@ -78,10 +84,43 @@ namespace Welririx.Core
 		{
 			m_sTableName = table;
 			KeyColumns.Add(new DBRef(table, keyColumn));
+			_keyRecordData = new KeyRecordData(keyColumn);
 			m_sProductFamily = productFamily;
 			m_sCommonID = commonId;
 			m_sKeyCommonID = keyCommonId;
 			SetDefaultValues();
+		}
+		#endregion
+
+		#region Data
+		/// <summary>
+		/// The record: the key alone, held in KEY whatever the key column is named.
+		/// </summary>
+		[Serializable]
+		public class KeyRecordData : ComponentData<KeyRecordData>
+		{
+			public int KEY;
+			private readonly string m_sColumn;
+
+			public KeyRecordData(string column) : base(1)
+			{
+				m_sColumn = column;
+			}
+
+			public override int GetColumnIndex(string name)
+			{
+				return name.ToUpper() == m_sColumn ? 0 : -1;
+			}
+
+			protected override string MemberName(string column)
+			{
+				return GetColumnIndex(column) == 0 ? "KEY" : column;
+			}
+
+			protected override void Copy(KeyRecordData from, KeyRecordData to)
+			{
+				to.KEY = from.KEY;
+			}
 		}
 		#endregion
 	}

@@ -30,8 +30,6 @@ namespace Welririx.Property
 	[Serializable]
 	public class Parcel : KeyRecord, IParcel
 	{
-		private readonly ParcelData _parcelData = new ParcelData();
-
 		public Parcel() : base("Property", "PARCEL", "Parcel", "PRCLKEY", "ParcelKey")
 		{
 		}
@@ -45,34 +43,6 @@ namespace Welririx.Property
 			get { return Key; }
 			set { Key = value; }
 		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _parcelData; }
-		}
-
-		/// <summary>
-		/// The record of a parcel.
-		/// </summary>
-		[Serializable]
-		public class ParcelData : ComponentData<ParcelData>
-		{
-			public int PRCLKEY;
-
-			public ParcelData() : base(1)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return name.ToUpper() == "PRCLKEY" ? 0 : -1;
-			}
-
-			protected override void Copy(ParcelData from, ParcelData to)
-			{
-				to.PRCLKEY = from.PRCLKEY;
-			}
-		}
 	}
 
 	/// <summary>
@@ -81,8 +51,6 @@ namespace Welririx.Property
 	[Serializable]
 	public class Address : KeyRecord, IAddress
 	{
-		private readonly AddressData _addressData = new AddressData();
-
 		public Address() : base("Property", "ADDRESS", "Address", "ADDRKEY", "AddressKey")
 		{
 		}
@@ -95,34 +63,6 @@ namespace Welririx.Property
 		{
 			get { return Key; }
 			set { Key = value; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _addressData; }
-		}
-
-		/// <summary>
-		/// The record of an address.
-		/// </summary>
-		[Serializable]
-		public class AddressData : ComponentData<AddressData>
-		{
-			public int ADDRKEY;
-
-			public AddressData() : base(1)
-			{
-			}
-
-			public override int GetColumnIndex(string name)
-			{
-				return name.ToUpper() == "ADDRKEY" ? 0 : -1;
-			}
-
-			protected override void Copy(AddressData from, AddressData to)
-			{
-				to.ADDRKEY = from.ADDRKEY;
-			}
 		}
 	}
 }

@@ -112,6 +112,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public object GetValue(string column)
 		{
+			column = MemberName(column);
 			FieldInfo field = GetType().GetField(column);
 			if (field != null)
 			{
@@ -128,8 +129,8 @@ namespace Welririx.Core.Business
 		/// </summary>
 		public void SetValue(string column, object value)
 		{
-			FieldInfo field = GetType().GetField(column);
-			PropertyInfo property = field == null ? GetType().GetProperty(column) : null;
+			FieldInfo field = GetType().GetField(MemberName(column));
+			PropertyInfo property = field == null ? GetType().GetProperty(MemberName(column)) : null;
 			Type type = field != null ? field.FieldType : property != null ? property.PropertyType : null;
 			if (type == null)
 			{
@@ -156,6 +157,14 @@ namespace Welririx.Core.Business
 			{
 				property.SetValue(this, converted);
 			}
+		}
+
+		/// <summary>
+		/// The name of the field or property that holds a column: by default the column's own.
+		/// </summary>
+		protected virtual string MemberName(string column)
+		{
+			return column;
 		}
 
 		/// <summary>

@@ -86,6 +86,12 @@ namespace Welririx.Property.Example
 				+ ", in effect today: " + component.IsEffective);
 		}
 
+		private static string Format(DateTime date)
+		{
+			return date == NullDefault.DateTimeDefault ? "-" : date.ToString("yyyy-MM-dd");
+		}
+		#endregion
+
 		#region Properties
 		private static Result AddProperty(string propertyId, string name, string status, string type)
 		{
@@ -189,12 +195,6 @@ namespace Welririx.Property.Example
 			IComponentCode component = (IComponentCode)ServerApplication.NewComponent(moniker, User);
 			component.Code = code;
 			return component;
-		}
-		#endregion
-
-		private static string Format(DateTime date)
-		{
-			return date == NullDefault.DateTimeDefault ? "-" : date.ToString("yyyy-MM-dd");
 		}
 		#endregion
 	}

@@ -36,7 +36,7 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
-		public void ListingStatusesIsRefusedWithoutTheSystemLicence()
+		public void ListingAndAddingStatusesAreRefusedWithoutTheSystemLicence()
 		{
 			AddCode("Welririx.Property.PropertyStatus", "ACT", "Active", DateTime.Today, NullDefault.DateTimeDefault);
 			PropertyStatusCollection statuses = New<PropertyStatusCollection>("Welririx.Property.PropertyStatusCollection");
@@ -45,6 +45,10 @@ namespace Welririx.Property.Tests
 
 			Assert.Contains("'" + Defines.SL_system + "'", refused.Message);
 			Assert.False(statuses.IsLoaded);
+			IPropertyStatus shut = Code<IPropertyStatus>("Welririx.Property.PropertyStatus", "SHUT");
+			Assert.True(statuses.Add(shut).IsSuccess);
+			Assert.Throws<SecurityException>(() => statuses.Add());
+			Assert.False(Code<IPropertyStatus>("Welririx.Property.PropertyStatus", "SHUT").CheckInDatabase().IsSuccess);
 		}
 
 		private static List<string> Codes(IEnumerable collection)

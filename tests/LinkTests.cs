@@ -34,14 +34,19 @@ namespace Welririx.Property.Tests
 			shared.PropertyKey = neighbour;
 			Assert.True(shared.Add().IsSuccess);
 
-			List<IProperty_Parcel> links = Members<IProperty_Parcel>(ReadProperty(property.PropertyKey).Property_Parcels);
+			PropertyInformation byId = New<PropertyInformation>("Welririx.Property.PropertyInformation");
+			byId.PropertyID = "P-1";
+			List<IProperty_Parcel> links = Members<IProperty_Parcel>(byId.Property_Parcels);
 			Assert.Equal(new[] { north.ParcelKey, south.ParcelKey }, links.ConvertAll(l => l.ParcelKey.ParcelKey));
 			Property_ParcelCollection onNorth = New<Property_ParcelCollection>("Welririx.Property.Property_ParcelCollection");
 			onNorth.ParcelKey = north.ParcelKey;
 			Assert.Equal(new[] { property.PropertyKey, neighbour.PropertyKey }, Members<Property_Parcel>(onNorth).ConvertAll(l => l.PropertyKey.PropertyKey));
 
 			Assert.True(links[0].Delete().IsSuccess);
-			Assert.Equal(new[] { south.ParcelKey }, Members<IProperty_Parcel>(ReadProperty(property.PropertyKey).Property_Parcels).ConvertAll(l => l.ParcelKey.ParcelKey));
+			Property_Parcel east = New<Property_Parcel>("Welririx.Property.Property_Parcel");
+			east.ParcelKey = AddRecord<Parcel>("Welririx.Property.Parcel");
+			Assert.True(AddTo(byId.Property_Parcels, east).IsSuccess);
+			Assert.Equal(new[] { south.ParcelKey, east.ParcelKey.ParcelKey }, Members<IProperty_Parcel>(ReadProperty(property.PropertyKey).Property_Parcels).ConvertAll(l => l.ParcelKey.ParcelKey));
 		}
 
 		[Fact]
@@ -124,7 +129,7 @@ namespace Welririx.Property.Tests
 			links[1].IsDefault = "Y";
 			Assert.True(links[1].Update().IsSuccess);
 			List<PropertyInformationAttachment> read = Members<PropertyInformationAttachment>((PropertyInformationAttachmentCollection)ReadProperty(property.PropertyKey).PropertyInformationAttachments);
-			Assert.Equal(new[] { "", "Y" }, read.ConvertAll(l => l.IsDefault));
+			Assert.Equal(new[] { "N", "Y" }, read.ConvertAll(l => l.IsDefault));
 
 			Assert.True(read[0].Delete().IsSuccess);
 			Assert.Equal(new[] { photo.AttachmentKey }, Members<PropertyInformationAttachment>((PropertyInformationAttachmentCollection)ReadProperty(property.PropertyKey).PropertyInformationAttachments).ConvertAll(l => ((IAttachmentBase)l.Attachment).AttachmentKey));

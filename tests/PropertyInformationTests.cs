@@ -56,6 +56,7 @@ namespace Welririx.Property.Tests
 
 			Assert.True(ReadProperty(added.PropertyKey).Delete().IsSuccess);
 			Assert.False(ReadProperty(added.PropertyKey).CheckInDatabase().IsSuccess);
+			Assert.True(AddProperty("P-3", "Next").PropertyKey > added.PropertyKey);
 		}
 
 		[Fact]

@@ -322,12 +322,20 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Marks every column null and unchanged and the component not loaded; the derived classes
-		/// set the columns' default values before they call this.
+		/// Marks every column unchanged, and null unless the derived class, which sets the columns'
+		/// default values before it calls this, gave it a value; the component is not loaded.
 		/// </summary>
 		public virtual void SetDefaultValues()
 		{
-			UnderlyingDataStore.ResetState();
+			IComponentData data = UnderlyingDataStore;
+			data.ResetState();
+			foreach (string column in Schema.Columns.Keys)
+			{
+				if (!IsEmptyValue(data.GetValue(column)))
+				{
+					data.SetNotNull(column);
+				}
+			}
 			IsLoaded = false;
 			IsValid = false;
 		}
@@ -384,7 +392,7 @@ namespace Welririx.Core.Business
 		#region Protected Methods
 		/// <summary>
 		/// Checks the component and adds its row. A table with one integer key that is not set gets
-		/// the next free key.
+		/// the next key from the table that the key column's RefTable names, else the next free key.
 		/// </summary>
 		protected Result AddInternal()
 		{
@@ -394,7 +402,10 @@ namespace Welririx.Core.Business
 			CheckLicense();
 			if (m_KeyColumns.Count == 1 && data.IsNull(m_KeyColumns[0].ColumnName) && table.Columns[m_KeyColumns[0].ColumnName].DataType == "I")
 			{
-				SqliteCommand next = Database.CreateCommand("SELECT COALESCE(MAX(" + m_KeyColumns[0].ColumnName + "), 0) + 1 FROM " + m_sTableName);
+				string keyTable = table.Columns[m_KeyColumns[0].ColumnName].RefTable;
+				SqliteCommand next = Database.CreateCommand(string.IsNullOrEmpty(keyTable)
+					? "SELECT COALESCE(MAX(" + m_KeyColumns[0].ColumnName + "), 0) + 1 FROM " + m_sTableName
+					: "UPDATE " + keyTable + " SET NEXTKEY = NEXTKEY + 1 RETURNING NEXTKEY - 1");
 				data.SetValue(m_KeyColumns[0].ColumnName, Convert.ToInt32(next.ExecuteScalar()));
 				data.SetDirty(m_KeyColumns[0].ColumnName);
 			}
@@ -592,8 +603,9 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// The component held under the given name, created through its moniker on first use. The
-		/// first call returns code 30, so that the caller writes its foreign key into the new child;
+		/// The component held under the given name, created through its moniker on first use, after
+		/// this component is loaded when it can be. The first call returns code 30, so that the
+		/// caller writes its foreign key into the new child;
 		/// later calls return the same child and success. A record (bIsRecord) has this component
 		/// as its parent, which NotifyParent tells when the record's key changes; a child
 		/// collection has none. A moniker that names no class gives a failure and a null child.
@@ -603,6 +615,10 @@ namespace Welririx.Core.Business
 			if (m_Children.TryGetValue(moniker + "/" + propertyName, out child))
 			{
 				return Result.Success;
+			}
+			if (CanAutoLoad(propertyName))
+			{
+				LoadByKey();
 			}
 			child = ServerApplication.NewComponent(moniker, UserInfo);
 			if (child == null)

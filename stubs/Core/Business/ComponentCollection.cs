@@ -18,6 +18,7 @@ namespace Welririx.Core.Business
 	{
 		#region Declarations
 		private readonly List<IComponent> m_Members = new List<IComponent>();
+		private readonly List<IComponent> m_Pending = new List<IComponent>();
 		private bool m_bUseParentLineage = true;
 		#endregion
 
@@ -77,22 +78,25 @@ namespace Welririx.Core.Business
 			if (result.IsSuccess)
 			{
 				m_Members.Add(child);
+				m_Pending.Add(child);
 				((Component)child).Parent = this;
 			}
 			return result;
 		}
 
 		/// <summary>
-		/// Adds to the database, in one transaction, the members taken in that are not yet stored.
+		/// Adds to the database, in one transaction, the members taken in that were never stored;
+		/// the collection needs its licence for that, as for Load.
 		/// </summary>
 		public override Result Add()
 		{
 			Result result = Result.Success;
 			List<IComponent> added = new List<IComponent>();
+			CheckLicense();
 			result = BeginTransaction("A_" + m_sTableName + "_Members");
 			if (result.IsSuccess)
 			{
-				foreach (IComponent child in m_Members.FindAll(m => !m.IsLoaded))
+				foreach (IComponent child in m_Pending.FindAll(m => !m.IsLoaded))
 				{
 					result = child.Add();
 					if (!result.IsSuccess)
@@ -104,6 +108,7 @@ namespace Welririx.Core.Business
 				if (result.IsSuccess)
 				{
 					result = CommitTransaction("A_" + m_sTableName + "_Members");
+					m_Pending.Clear();
 				}
 				else
 				{
@@ -121,6 +126,15 @@ namespace Welririx.Core.Business
 		{
 			LoadIfNeeded();
 			return m_Members.GetEnumerator();
+		}
+
+		/// <summary>
+		/// The collection's record is its filter, so every column starts null whatever its default.
+		/// </summary>
+		public override void SetDefaultValues()
+		{
+			base.SetDefaultValues();
+			UnderlyingDataStore.ResetState();
 		}
 		#endregion
 
@@ -144,6 +158,7 @@ namespace Welririx.Core.Business
 			if (addToCollection)
 			{
 				m_Members.Add(child);
+				m_Pending.Add(child);
 				((Component)child).Parent = this;
 			}
 			return child;
@@ -154,6 +169,7 @@ namespace Welririx.Core.Business
 		/// </summary>
 		protected Result Remove(IComponent child)
 		{
+			m_Pending.Remove(child);
 			return m_Members.Remove(child) ? Result.Success : InvalidRecord(ChildMoniker);
 		}
 
@@ -191,12 +207,11 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Replaces the stored members by the rows the condition selects; members not yet stored
-		/// stay after them.
+		/// Replaces the stored members by the rows the condition selects; members taken in and not
+		/// yet stored stay after them.
 		/// </summary>
 		private Result Load(SqliteCommand command, string where)
 		{
-			List<IComponent> pending = m_Members.FindAll(m => !m.IsLoaded);
 			command.CommandText = "SELECT * FROM " + m_sTableName + (where == "" ? "" : " WHERE " + where)
 				+ " ORDER BY " + string.Join(", ", KeyColumns.ConvertAll(k => k.ColumnName));
 			m_Members.Clear();
@@ -210,7 +225,7 @@ namespace Welririx.Core.Business
 					m_Members.Add(child);
 				}
 			}
-			m_Members.AddRange(pending);
+			m_Members.AddRange(m_Pending.FindAll(m => !m.IsLoaded));
 			IsLoaded = true;
 			return Result.Success;
 		}

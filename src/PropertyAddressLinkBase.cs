@@ -45,7 +45,7 @@ namespace Welririx.Property
             {
                 result = this.AddressKey.CheckRequiredIDs();
             }
-            if (this.AddressKey.IsNullRec || this.IsNull("ADDRKEY") || !result.IsSuccess)
+            if (this.AddressKey == null || this.AddressKey.IsNullRec || this.IsNull("ADDRKEY") || !result.IsSuccess)
             {
                 returnValue = returnValue.Add(result);
                 returnValue = returnValue.Add(new Result(3774000L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorRequired", new string[] { "AddressKey", "PropertyAddressLink" })));
@@ -54,7 +54,7 @@ namespace Welririx.Property
             {
                 result = this.PropertyKey.CheckRequiredIDs();
             }
-            if (this.PropertyKey.IsNullRec || this.IsNull("PROPKEY") || !result.IsSuccess)
+            if (this.PropertyKey == null || this.PropertyKey.IsNullRec || this.IsNull("PROPKEY") || !result.IsSuccess)
             {
                 returnValue = returnValue.Add(result);
                 returnValue = returnValue.Add(new Result(3774002L, ResultSeverity.Severe, base.LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropertyAddressLink" })));

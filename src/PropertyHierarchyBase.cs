@@ -424,7 +424,7 @@ namespace Welririx.Property
 			{
 				tempResult = this.ChildProperty.CheckRequiredIDs();
 			}
-			if (this.ChildProperty.IsNullRec == true || IsNull("CHILDKEY") == true || tempResult.IsSuccess == false)
+			if (this.ChildProperty == null || this.ChildProperty.IsNullRec == true || IsNull("CHILDKEY") == true || tempResult.IsSuccess == false)
 			{
 				//Error any time the primary object is not checked out of the DB
 				result = result.Add(tempResult);
@@ -434,7 +434,7 @@ namespace Welririx.Property
 			{
 				tempResult = this.ParentProperty.CheckRequiredIDs();
 			}
-			if (this.ParentProperty.IsNullRec == true || IsNull("PARENTKEY") == true || tempResult.IsSuccess == false)
+			if (this.ParentProperty == null || this.ParentProperty.IsNullRec == true || IsNull("PARENTKEY") == true || tempResult.IsSuccess == false)
 			{
 				//Error any time the primary object is not checked out of the DB
 				result = result.Add(tempResult);

@@ -185,6 +185,8 @@ namespace Welririx.Property
 				else
 					res += RollBackTransaction("CreatePropInfoVer");
 			}
+			else
+				res += RollBackTransaction("CreatePropInfoVer");
 			return res;
 		}
 

@@ -271,7 +271,7 @@ namespace Welririx.Property
 				res = ((IComponent)Attachment).CheckRequiredIDs();
 			}
 
-			if(((IComponent)Attachment).IsNullRec || this.IsNull("ATTCHMTKEY") || (!res.IsSuccess)) 
+			if(Attachment == null || ((IComponent)Attachment).IsNullRec || this.IsNull("ATTCHMTKEY") || (!res.IsSuccess)) 
 			{ 
 				result = result.Add(res);
 				result = result.Add(new Result(3782000,ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired","Attachment","PropertyInformationAttachment")		));
@@ -282,7 +282,7 @@ namespace Welririx.Property
 				res = ((IComponent)PropertyKey).CheckRequiredIDs();
 			}
 
-			if(((IComponent)PropertyKey).IsNullRec || this.IsNull("PROPKEY") || (!res.IsSuccess)) 
+			if(PropertyKey == null || ((IComponent)PropertyKey).IsNullRec || this.IsNull("PROPKEY") || (!res.IsSuccess)) 
 			{ 
 				result = result.Add(res);
 				result = result.Add(new Result(3782002,ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired","PropertyKey","PropertyInformationAttachment")		));

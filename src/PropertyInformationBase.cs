@@ -2945,7 +2945,7 @@ namespace Welririx.Property
 				        {
 							m_PropertyInformationData.SetDirty("LEGALDESC_SEARCH");
 							m_PropertyInformationData.LEGALDESC_SEARCH = (string)value;
-							InternalOnPropertyChanged("LEGALDESC", m_PropertyInformationData.LEGALDESC);
+							InternalOnPropertyChanged("LEGALDESC_SEARCH", m_PropertyInformationData.LEGALDESC_SEARCH);
 						}
 						if (IsEmptyValue(value)) m_PropertyInformationData.SetNull("LEGALDESC_SEARCH"); else m_PropertyInformationData.SetNotNull("LEGALDESC_SEARCH");
 				    }

@@ -592,9 +592,9 @@ namespace Welririx.Property
 				FKResult = this.ContactKey.CheckRequiredIDs();
 			}
 			// The check reads ContactKey again, so the getter's key repair and sync run here too.
-			// A null-record contact, a null CNTCKEY or a failed CheckRequiredIDs each adds the
-			// required-field error. FKResult is still Success when the contact is null.
-			if (ContactKey.IsNullRec || this.IsNull("CNTCKEY") || !FKResult.IsSuccess)
+			// No contact, a null-record contact, a null CNTCKEY or a failed CheckRequiredIDs each adds
+			// the required-field error. FKResult is still Success when the contact is null.
+			if (ContactKey == null || ContactKey.IsNullRec || this.IsNull("CNTCKEY") || !FKResult.IsSuccess)
 			{
 				result = result.Add(FKResult);
 				result = result.Add(new Result(3789000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ContactKey", "PropertyInformationContact")));
@@ -604,9 +604,9 @@ namespace Welririx.Property
 			{
 				FKResult = this.PropertyKey.CheckRequiredIDs();
 			}
-			// FKResult still holds the contact's result when PropertyKey is null. A failed contact
-			// check can therefore also add the PropertyKey error.
-			if (PropertyKey.IsNullRec || this.IsNull("PROPKEY") || !FKResult.IsSuccess)
+			// FKResult still holds the contact's result when PropertyKey is null, so a failed contact
+			// check is added again with the PropertyKey error.
+			if (PropertyKey == null || PropertyKey.IsNullRec || this.IsNull("PROPKEY") || !FKResult.IsSuccess)
 			{
 				result = result.Add(FKResult);
 				result = result.Add(new Result(3789002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PropertyKey", "PropertyInformationContact")));

@@ -70,15 +70,25 @@ namespace Welririx.Property.Tests
 			Assert.Equal(3, ReadProperty(third.PropertyKey).Version);
 		}
 
-		[Fact]
-		public void NewVersionIsUndoneWhenALinkCannotBeCopied()
+		[Theory]
+		[InlineData(false, 3789001L)]
+		[InlineData(true, 3772000L)]
+		public void NewVersionIsUndoneWhenALinkOrTheRecordCannotBeCopied(bool countyDeleted, long code)
 		{
 			PropertyInformation first = LinkedProperty(out Contact owner);
-			Assert.True(owner.Delete().IsSuccess);
+			if (countyDeleted)
+			{
+				Component county = AddCode("Welririx.Property.County", "WEST", "West", NullDefault.DateTimeDefault, NullDefault.DateTimeDefault);
+				first.County = (ICounty)county;
+				Assert.True(first.Update().IsSuccess);
+				Assert.True(county.Delete().IsSuccess);
+			}
+			else
+				Assert.True(owner.Delete().IsSuccess);
 
 			Result result = ReadProperty(first.PropertyKey).CreateNewVersion(out IPropertyInformation created);
 
-			Assert.Contains(3789001L, Codes(result));
+			Assert.Contains(code, Codes(result));
 			PropertyInformationCollection versions = New<PropertyInformationCollection>("Welririx.Property.PropertyInformationCollection");
 			Assert.True(versions.LoadAllVersions("P-1").IsSuccess);
 			Assert.Equal(new[] { first.PropertyKey }, Members<PropertyInformation>(versions).ConvertAll(p => p.PropertyKey));

@@ -77,12 +77,7 @@ namespace Welririx.Property.Tests
 		{
 			PropertyInformation first = LinkedProperty(out Contact owner);
 			if (countyDeleted)
-			{
-				Component county = AddCode("Welririx.Property.County", "WEST", "West", NullDefault.DateTimeDefault, NullDefault.DateTimeDefault);
-				first.County = (ICounty)county;
-				Assert.True(first.Update().IsSuccess);
-				Assert.True(county.Delete().IsSuccess);
-			}
+				GiveADeletedCounty(first);
 			else
 				Assert.True(owner.Delete().IsSuccess);
 
@@ -118,17 +113,24 @@ namespace Welririx.Property.Tests
 		{
 			PropertyInformation first = AddProperty("P-1", "House");
 			Assert.True(first.CreateNewVersion(out IPropertyInformation second).IsSuccess);
-			Component county = AddCode("Welririx.Property.County", "WEST", "West", NullDefault.DateTimeDefault, NullDefault.DateTimeDefault);
-			PropertyInformation current = ReadProperty(second.PropertyKey);
-			current.County = (ICounty)county;
-			Assert.True(current.Update().IsSuccess);
-			Assert.True(county.Delete().IsSuccess);
+			GiveADeletedCounty(ReadProperty(second.PropertyKey));
 
 			Result result = ReadProperty(first.PropertyKey).SetToCurrent();
 
 			Assert.Contains(3772000L, Codes(result));
 			Assert.False(ReadProperty(first.PropertyKey).IsCurrent);
 			Assert.True(ReadProperty(second.PropertyKey).IsCurrent);
+		}
+
+		/// <summary>
+		/// Stores the property with a new county, then deletes the county.
+		/// </summary>
+		private static void GiveADeletedCounty(PropertyInformation property)
+		{
+			Component county = AddCode("Welririx.Property.County", "WEST", "West", NullDefault.DateTimeDefault, NullDefault.DateTimeDefault);
+			property.County = (ICounty)county;
+			Assert.True(property.Update().IsSuccess);
+			Assert.True(county.Delete().IsSuccess);
 		}
 
 		/// <summary>
